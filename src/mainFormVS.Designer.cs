@@ -5,28 +5,28 @@ namespace MELBETEC
 
     public partial class mainFormVS
     {
-        private MenuStrip menuStrip1;
-        private ToolStripMenuItem ВыборТактикиToolStripMenuItem;
-        private ToolStripMenuItem НадежнаяОхранаToolStripMenuItem;
-        private ToolStripMenuItem ОхранаОтПожараToolStripMenuItem;
-        private ToolStripMenuItem ДляДомаИОфисаВариант1ToolStripMenuItem;
-        private ToolStripMenuItem ДляДомаИОфисаВариант2ToolStripMenuItem;
-        private ToolStripMenuItem ДляДомаИОфисаВариант3ToolStripMenuItem;
-        private ToolStripMenuItem МинимальнаяВСПК2ToolStripMenuItem;
-        private ToolStripMenuItem ДачаВСПК4ToolStripMenuItem;
-        private ToolStripMenuItem ВыгрузитьКонфигурациюToolStripMenuItem;
-        private ToolStripMenuItem РелеToolStripMenuItem;
-        private ToolStripMenuItem ВыходToolStripMenuItem;
-        private ToolStrip toolStrip1;
-        private ToolStripButton iconReliabGuard;
-        private ToolStripButton iconGuardFire;
-        private ToolStripButton iconForHomeOffice1;
-        private ToolStripButton iconForHomeOffice2NotMinZone;
-        private ToolStripButton iconForHomeOffice3;
-        private ToolStripButton iconMini;
-        private ToolStripButton iconDacha;
-        private DataGridView tableAllDevices;
-        private SaveFileDialog SaveFileDialog1;
+        internal MenuStrip menuStrip1;
+        internal ToolStripMenuItem ВыборТактикиToolStripMenuItem;
+        internal ToolStripMenuItem НадежнаяОхранаToolStripMenuItem;
+        internal ToolStripMenuItem ОхранаОтПожараToolStripMenuItem;
+        internal ToolStripMenuItem ДляДомаИОфисаВариант1ToolStripMenuItem;
+        internal ToolStripMenuItem ДляДомаИОфисаВариант2ToolStripMenuItem;
+        internal ToolStripMenuItem ДляДомаИОфисаВариант3ToolStripMenuItem;
+        internal ToolStripMenuItem МинимальнаяВСПК2ToolStripMenuItem;
+        internal ToolStripMenuItem ДачаВСПК4ToolStripMenuItem;
+        internal ToolStripMenuItem ВыгрузитьКонфигурациюToolStripMenuItem;
+        internal ToolStripMenuItem РелеToolStripMenuItem;
+        internal ToolStripMenuItem ВыходToolStripMenuItem;
+        internal ToolStrip toolStrip1;
+        internal ToolStripButton iconReliabGuard;
+        internal ToolStripButton iconGuardFire;
+        internal ToolStripButton iconForHomeOffice1;
+        internal ToolStripButton iconForHomeOffice2NotMinZone;
+        internal ToolStripButton iconForHomeOffice3;
+        internal ToolStripButton iconMini;
+        internal ToolStripButton iconDacha;
+        internal DataGridView tableAllDevices;
+        internal SaveFileDialog SaveFileDialog1;
 
         private void InitializeComponent()
         {
