@@ -52,7 +52,7 @@ namespace MELBETEC
             if (tableAllDevices.SelectedRows.Count > 0)
             {
                 string pathToDevice = PrjConstants.getPathToDeviceVSPKGSM();
-                seekingLabel = pathToDevice == "" ? "" : new DriveInfo(pathToDevice).VolumeLabel;
+                seekingLabel = pathToDevice == "" ? "" : new DriveInfo(Path.GetPathRoot(pathToDevice)).VolumeLabel;
                 WriteConfDevToFileAndDevice();
             }
         }
