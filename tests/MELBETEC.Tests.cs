@@ -106,6 +106,14 @@ namespace MELBETEC.Tests
         }
 
         [Fact]
+        public void UnknownDeviceTypeHasNoCodeAndNoOrder()
+        {
+            int order = 5;
+            Assert.Equal(0, dataIO_DB.ConvTypeDeviceTextToDig("ВСПК-99", ref order));
+            Assert.Equal(0, order);
+        }
+
+        [Fact]
         public void ChosenTacticIsMarkedAndThePreviousOneUnmarked()
         {
             form.iconGuardFire.PerformClick();
@@ -143,6 +151,8 @@ namespace MELBETEC.Tests
             form.РелеToolStripMenuItem.PerformClick();
             reles = (Reles)form.OwnedForms.Single();
             Assert.True(reles.cbZone3OnRele2.Checked);
+            Invoke(reles.cbZone2OnRele2, "OnClick", EventArgs.Empty);
+            Assert.Equal(4L, Rele(1, "mask"));
 
             Invoke(reles.distCtrlRele1, "OnClick", EventArgs.Empty);
             Assert.Equal(1L, Rele(0, "mode"));
@@ -155,7 +165,7 @@ namespace MELBETEC.Tests
             Assert.Equal(0L, Rele(0, "mode"));
             Assert.Equal(0L, Rele(0, "mask"));
             Assert.False(reles.cbZone1OnRele1.Checked || reles.distCtrlRele1.Checked);
-            Assert.Equal(6L, Rele(1, "mask"));
+            Assert.Equal(4L, Rele(1, "mask"));
         }
     }
 }
