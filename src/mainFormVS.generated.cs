@@ -101,272 +101,279 @@ namespace MELBETEC
             // USSD, zone names and SMS texts keeps a single-byte encoding; changing this changes
             // the bytes the panel reads.
             sw = new StreamWriter(SaveFileDialog1.FileName, false, Encoding.GetEncoding(1251));
-
-            // ***** запись данных секции GSM*******************************************
-
-            sw.WriteLine("**** Конфигурация GSM модуля ****");
-            sw.WriteLine("* TYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.type));
-            sw.WriteLine("* SUBTYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.subType));
-            sw.WriteLine("* SVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.sver));
-            sw.WriteLine("* SREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.srev));
-            sw.WriteLine("* HVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.hver));
-            sw.WriteLine("* HREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.hrev));
-            sw.WriteLine("* MOD_ID=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.mod_id));
-            sw.WriteLine("PROG_ID=" + Conversions.ToString((uint)PrjConstants.configDateDevice.sectionGSM.PROG_ID));
-            sw.Write("PRIBOR=");
-            // PRIBOR is written with at least two digits: 5 becomes "05", 12 stays "12".
-            if (PrjConstants.configDateDevice.sectionGSM.PRIBOR < 10)
+            try
             {
-                sw.WriteLine("0" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.PRIBOR));
-            }
-            else
-            {
-                sw.WriteLine((int)PrjConstants.configDateDevice.sectionGSM.PRIBOR);
-            }
 
-            sw.WriteLine("PAROL=" + new string(PrjConstants.configDateDevice.sectionGSM.PAROL));
-            sw.WriteLine("UPRAV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.UPRAV));
-            sw.WriteLine("POVTOR=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.POVTOR));
-            sw.WriteLine("USSD=" + new string(PrjConstants.configDateDevice.sectionGSM.USSD));
+                // ***** запись данных секции GSM*******************************************
 
-            // unsigned char TEL[10][TEL_LEN];
-
-            pos = 0;
-            // Ten phone slots T0..T9; a slot whose first field is "*" is written as a bare "*".
-            // Otherwise field 0, then fields 1..8 each prefixed with its index, then field 9 with
-            // no prefix, e.g. "T0=a,1b,2c,...,8i,j".
-            do
-            {
-                sw.Write("T" + pos.ToString() + "=");
-                if (Operators.CompareString(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 0], "*", false) != 0)
+                sw.WriteLine("**** Конфигурация GSM модуля ****");
+                sw.WriteLine("* TYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.type));
+                sw.WriteLine("* SUBTYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.subType));
+                sw.WriteLine("* SVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.sver));
+                sw.WriteLine("* SREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.srev));
+                sw.WriteLine("* HVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.hver));
+                sw.WriteLine("* HREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.hrev));
+                sw.WriteLine("* MOD_ID=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.mod_id));
+                sw.WriteLine("PROG_ID=" + Conversions.ToString((uint)PrjConstants.configDateDevice.sectionGSM.PROG_ID));
+                sw.Write("PRIBOR=");
+                // PRIBOR is written with at least two digits: 5 becomes "05", 12 stays "12".
+                if (PrjConstants.configDateDevice.sectionGSM.PRIBOR < 10)
                 {
-                    sw.Write(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 0] + ",");
-                    rsn = 1.0;
-                    // rsn is a double counter stepped by 1.0, so Math.Round gives exact indices
-                    // 1..8.
-                    do
-                    {
-                        sw.Write(rsn.ToString() + PrjConstants.configDateDevice.sectionGSM.TEL[pos, (int)Math.Round(rsn)] + ",");
-                        rsn = rsn + 1.0;
-                    }
-                    while (rsn <= 8.0);
-                    sw.Write(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 9]);
+                    sw.WriteLine("0" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.PRIBOR));
                 }
                 else
                 {
-                    sw.Write("*");
+                    sw.WriteLine((int)PrjConstants.configDateDevice.sectionGSM.PRIBOR);
                 }
-                sw.WriteLine();
-                pos = pos + 1;
-            }
-            while (pos <= 9);
-            sw.WriteLine("PULT_POVTOR=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.PULT_POVTOR));
 
-            bool[] arrTypeSensTMP;
-            // SUBTYPE above 100 marks a device with thermo sensors and zone texts Z0..Z9; those
-            // lines are written only for such devices.
-            if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
-            {
-                // This array is replaced by ReadEnabledThermoSensor on the next line; indices 0..3
-                // are read below, so that call must return at least four elements.
-                arrTypeSensTMP = new bool[]{
-                    false,
-                    false,
-                    false,
-                    false
-                };
-                arrTypeSensTMP = this.ReadEnabledThermoSensor(checked((int)codeDevice));
+                sw.WriteLine("PAROL=" + new string(PrjConstants.configDateDevice.sectionGSM.PAROL));
+                sw.WriteLine("UPRAV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.UPRAV));
+                sw.WriteLine("POVTOR=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.POVTOR));
+                sw.WriteLine("USSD=" + new string(PrjConstants.configDateDevice.sectionGSM.USSD));
+
+                // unsigned char TEL[10][TEL_LEN];
+
                 pos = 0;
-                if (arrTypeSensTMP[0])
-                {
-                    sw.Write("U1=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u1.thermMin));
-                    sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u1.thermMax));
-                }
-                else
-                {
-                    sw.WriteLine("U1=");
-                }
-                if (arrTypeSensTMP[1])
-                {
-                    sw.Write("U2=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u2.thermMin));
-                    sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u2.thermMax));
-                }
-                else
-                {
-                    sw.WriteLine("U2=");
-                }
-                if (arrTypeSensTMP[2])
-                {
-                    sw.Write("U3=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u3.thermMin));
-                    sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u3.thermMax));
-                }
-                else
-                {
-                    sw.WriteLine("U3=");
-                }
-                if (arrTypeSensTMP[3])
-                {
-                    sw.Write("U4=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u4.numSens));
-                    sw.Write("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u4.thermoStabil));
-                    if (PrjConstants.configDateDevice.sectionGSM.u4.isIncrease)
-                    {
-                        sw.WriteLine(",1");
-                    }
-                    else
-                    {
-                        sw.WriteLine(",0");
-                    }
-                }
-                else
-                {
-                    sw.WriteLine("U4=");
-                }
-                pos = 0;
+                // Ten phone slots T0..T9; a slot whose first field is "*" is written as a bare "*".
+                // Otherwise field 0, then fields 1..8 each prefixed with its index, then field 9 with
+                // no prefix, e.g. "T0=a,1b,2c,...,8i,j".
                 do
                 {
-                    // A zone text that trims to "-" counts as empty and is written as "Zn=" with
-                    // no value.
-                    if (Operators.CompareString(Strings.Trim(PrjConstants.configDateDevice.sectionGSM.z0_9[pos]), "-", false) == 0)
+                    sw.Write("T" + pos.ToString() + "=");
+                    if (Operators.CompareString(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 0], "*", false) != 0)
                     {
-                        sw.WriteLine("Z" + Conversions.ToString(pos) + "=");
+                        sw.Write(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 0] + ",");
+                        rsn = 1.0;
+                        // rsn is a double counter stepped by 1.0, so Math.Round gives exact indices
+                        // 1..8.
+                        do
+                        {
+                            sw.Write(rsn.ToString() + PrjConstants.configDateDevice.sectionGSM.TEL[pos, (int)Math.Round(rsn)] + ",");
+                            rsn = rsn + 1.0;
+                        }
+                        while (rsn <= 8.0);
+                        sw.Write(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 9]);
                     }
                     else
                     {
-                        sw.WriteLine("Z" + Conversions.ToString(pos) + "=" + PrjConstants.configDateDevice.sectionGSM.z0_9[pos]);
+                        sw.Write("*");
                     }
-                    pos = pos + 1;
-                }
-                while (pos <= 9);
-            }
-
-            // ***** запись данных секции ПК*******************************************
-            sw.WriteLine("**** Конфигурация приемно-контрольного прибора ****");
-            sw.WriteLine("* TYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.TYPE));
-            if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
-            {
-                // For these devices the stored SUBTYPE carries an extra 100; only the remainder
-                // goes to the file, e.g. 104 is written as 4.
-                sw.WriteLine("* SUBTYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE % 100));
-            }
-            else
-            {
-                sw.WriteLine("* SUBTYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE));
-            }
-            sw.WriteLine("* SVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SVER));
-            sw.WriteLine("* SREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SREV));
-            sw.WriteLine("* HVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.HVER));
-            sw.WriteLine("* HREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.HREV));
-            sw.WriteLine("* MOD_ID=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.MOD_ID));
-
-            sw.Write("TYPES=");
-            pos = 0;
-            // TYPES, MODE and the zone code array all cover nine zones, 0..8: eight values
-            // followed by a comma, then the last with none. ArrCodeZone must hold at least nine
-            // entries.
-            do
-            {
-                sw.Write(Conversions.ToString(ConvDBToConfFile(PrjConstants.configDateDevice.sectionPK.TYPES[pos], ArrCodeZone[pos])) + ",");
-                pos = pos + 1;
-            }
-            while (pos <= 7);
-            sw.Write(ConvDBToConfFile(PrjConstants.configDateDevice.sectionPK.TYPES[8], ArrCodeZone[8]));
-            sw.WriteLine("");
-
-            sw.Write("MODE=");
-            pos = 0;
-            do
-            {
-                sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.MODE[pos]) + ",");
-                pos = pos + 1;
-
-            }
-            while (pos <= 7);
-            sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.MODE[8]) + "");
-            sw.WriteLine("");
-
-            // PART covers four values, 0..3, written in hex with a "0x" prefix.
-            sw.Write("PART=");
-            pos = 0;
-            do
-            {
-                sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.PART[pos]) + ",");
-                pos = pos + 1;
-            }
-            while (pos <= 2);
-            sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.PART[3]));
-            sw.WriteLine();
-
-            // Four relays, written 1-based: RELAY1..RELAY4, each as a decimal value followed by a
-            // hex value.
-            pos = 0;
-            do
-            {
-                sw.Write("RELAY" + Conversions.ToString(pos + 1) + "=");
-                sw.Write(Conversions.ToString(PrjConstants.configDateDevice.sectionPK.RELAY[pos, 0]) + ",");
-                sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.RELAY[pos, 1]));
-                sw.WriteLine();
-                pos = pos + 1;
-            }
-            while (pos <= 3);
-
-            sw.WriteLine("D1=" + Conversions.ToString((uint)PrjConstants.configDateDevice.sectionPK.D1));
-            sw.WriteLine("D2=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D2));
-            sw.WriteLine("D3=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D3));
-            sw.WriteLine("D4=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D4));
-            sw.WriteLine("D5=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D5));
-            sw.WriteLine("E1=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.E1));
-            sw.WriteLine("E2=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.E2));
-            sw.WriteLine("DOUBLE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.logicDOUBLE));
-            if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
-            {
-                // LIVE is stored in tenths and written divided by 10, e.g. 25 becomes "2.5"; the
-                // decimal separator follows the current culture.
-                sw.WriteLine("LIVE=" + Conversions.ToString((double)PrjConstants.configDateDevice.sectionPK.LIVE / 10));
-            }
-
-            // запись данных секции Key*******************************************
-            sw.WriteLine("**** Конфигурация ключей ТМ ****");
-            int i = 0;
-            checked
-            {
-                int limit = PrjConstants.configDateDevice.sectionKey.Length - 1;
-                pos = i;
-                while (pos <= limit)
-                {
-                    sw.Write("TM" + pos.ToString() + "=0x" + PrjConstants.configDateDevice.sectionKey[pos].keyID);
-                    if (Conversions.ToDouble(PrjConstants.configDateDevice.sectionKey[pos].tailOfKey) < 10)
-                    {
-                        sw.Write("0");
-                    }
-                    sw.Write(PrjConstants.configDateDevice.sectionKey[pos].tailOfKey);
-                    // keyLock is appended directly after the tail with no separator.
-                    sw.Write(PrjConstants.configDateDevice.sectionKey[pos].keyLock);
                     sw.WriteLine();
                     pos = pos + 1;
                 }
-                // запись данных секции имен зон *******************************************
-                sw.WriteLine("**** Конфигурация имен зон ****");
-                int j = 0;
-                int limit2 = PrjConstants.configDateDevice.sectionConfNameZone.Length - 1;
-                pos = j;
-                while (pos <= limit2)
+                while (pos <= 9);
+                sw.WriteLine("PULT_POVTOR=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.PULT_POVTOR));
+
+                bool[] arrTypeSensTMP;
+                // SUBTYPE above 100 marks a device with thermo sensors and zone texts Z0..Z9; those
+                // lines are written only for such devices.
+                if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
                 {
-                    // проверяем не пустые ли у нас строки хранят информацию о названии зон  
-                    if (Operators.CompareString(Strings.Trim(PrjConstants.configDateDevice.sectionConfNameZone[pos].textSms), "", false) != 0)
+                    // This array is replaced by ReadEnabledThermoSensor on the next line; indices 0..3
+                    // are read below, so that call must return at least four elements.
+                    arrTypeSensTMP = new bool[]{
+                        false,
+                        false,
+                        false,
+                        false
+                    };
+                    arrTypeSensTMP = this.ReadEnabledThermoSensor(checked((int)codeDevice));
+                    pos = 0;
+                    if (arrTypeSensTMP[0])
                     {
-                        sw.Write("ZN" + (pos + 1).ToString() + "=" + PrjConstants.configDateDevice.sectionConfNameZone[pos].textSms);
-                        sw.WriteLine();
+                        sw.Write("U1=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u1.thermMin));
+                        sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u1.thermMax));
                     }
+                    else
+                    {
+                        sw.WriteLine("U1=");
+                    }
+                    if (arrTypeSensTMP[1])
+                    {
+                        sw.Write("U2=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u2.thermMin));
+                        sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u2.thermMax));
+                    }
+                    else
+                    {
+                        sw.WriteLine("U2=");
+                    }
+                    if (arrTypeSensTMP[2])
+                    {
+                        sw.Write("U3=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u3.thermMin));
+                        sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u3.thermMax));
+                    }
+                    else
+                    {
+                        sw.WriteLine("U3=");
+                    }
+                    if (arrTypeSensTMP[3])
+                    {
+                        sw.Write("U4=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u4.numSens));
+                        sw.Write("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u4.thermoStabil));
+                        if (PrjConstants.configDateDevice.sectionGSM.u4.isIncrease)
+                        {
+                            sw.WriteLine(",1");
+                        }
+                        else
+                        {
+                            sw.WriteLine(",0");
+                        }
+                    }
+                    else
+                    {
+                        sw.WriteLine("U4=");
+                    }
+                    pos = 0;
+                    do
+                    {
+                        // A zone text that trims to "-" counts as empty and is written as "Zn=" with
+                        // no value.
+                        if (Operators.CompareString(Strings.Trim(PrjConstants.configDateDevice.sectionGSM.z0_9[pos]), "-", false) == 0)
+                        {
+                            sw.WriteLine("Z" + Conversions.ToString(pos) + "=");
+                        }
+                        else
+                        {
+                            sw.WriteLine("Z" + Conversions.ToString(pos) + "=" + PrjConstants.configDateDevice.sectionGSM.z0_9[pos]);
+                        }
+                        pos = pos + 1;
+                    }
+                    while (pos <= 9);
+                }
+
+                // ***** запись данных секции ПК*******************************************
+                sw.WriteLine("**** Конфигурация приемно-контрольного прибора ****");
+                sw.WriteLine("* TYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.TYPE));
+                if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
+                {
+                    // For these devices the stored SUBTYPE carries an extra 100; only the remainder
+                    // goes to the file, e.g. 104 is written as 4.
+                    sw.WriteLine("* SUBTYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE % 100));
+                }
+                else
+                {
+                    sw.WriteLine("* SUBTYPE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE));
+                }
+                sw.WriteLine("* SVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SVER));
+                sw.WriteLine("* SREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.SREV));
+                sw.WriteLine("* HVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.HVER));
+                sw.WriteLine("* HREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.HREV));
+                sw.WriteLine("* MOD_ID=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.headPK.MOD_ID));
+
+                sw.Write("TYPES=");
+                pos = 0;
+                // TYPES, MODE and the zone code array all cover nine zones, 0..8: eight values
+                // followed by a comma, then the last with none. ArrCodeZone must hold at least nine
+                // entries.
+                do
+                {
+                    sw.Write(Conversions.ToString(ConvDBToConfFile(PrjConstants.configDateDevice.sectionPK.TYPES[pos], ArrCodeZone[pos])) + ",");
                     pos = pos + 1;
                 }
-                sw.Close();
-                // для того чтобы файл не был открыт функцией VB , FSO SendCopy и не осуществил отправку копии содержимого в TFTP
-                sw = new StreamWriter(SaveFileDialog1.InitialDirectory + "\\temp", false, Encoding.GetEncoding(1251));
-                sw.WriteLine();
-                sw.Close();
-                My.MyProject.Computer.FileSystem.DeleteFile(SaveFileDialog1.InitialDirectory + "\\temp");
+                while (pos <= 7);
+                sw.Write(ConvDBToConfFile(PrjConstants.configDateDevice.sectionPK.TYPES[8], ArrCodeZone[8]));
+                sw.WriteLine("");
 
-                return 0;
+                sw.Write("MODE=");
+                pos = 0;
+                do
+                {
+                    sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.MODE[pos]) + ",");
+                    pos = pos + 1;
+
+                }
+                while (pos <= 7);
+                sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.MODE[8]) + "");
+                sw.WriteLine("");
+
+                // PART covers four values, 0..3, written in hex with a "0x" prefix.
+                sw.Write("PART=");
+                pos = 0;
+                do
+                {
+                    sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.PART[pos]) + ",");
+                    pos = pos + 1;
+                }
+                while (pos <= 2);
+                sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.PART[3]));
+                sw.WriteLine();
+
+                // Four relays, written 1-based: RELAY1..RELAY4, each as a decimal value followed by a
+                // hex value.
+                pos = 0;
+                do
+                {
+                    sw.Write("RELAY" + Conversions.ToString(pos + 1) + "=");
+                    sw.Write(Conversions.ToString(PrjConstants.configDateDevice.sectionPK.RELAY[pos, 0]) + ",");
+                    sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.RELAY[pos, 1]));
+                    sw.WriteLine();
+                    pos = pos + 1;
+                }
+                while (pos <= 3);
+
+                sw.WriteLine("D1=" + Conversions.ToString((uint)PrjConstants.configDateDevice.sectionPK.D1));
+                sw.WriteLine("D2=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D2));
+                sw.WriteLine("D3=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D3));
+                sw.WriteLine("D4=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D4));
+                sw.WriteLine("D5=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.D5));
+                sw.WriteLine("E1=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.E1));
+                sw.WriteLine("E2=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.E2));
+                sw.WriteLine("DOUBLE=" + Conversions.ToString(PrjConstants.configDateDevice.sectionPK.logicDOUBLE));
+                if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
+                {
+                    // LIVE is stored in tenths and written divided by 10, e.g. 25 becomes "2.5"; the
+                    // decimal separator follows the current culture.
+                    sw.WriteLine("LIVE=" + Conversions.ToString((double)PrjConstants.configDateDevice.sectionPK.LIVE / 10));
+                }
+
+                // запись данных секции Key*******************************************
+                sw.WriteLine("**** Конфигурация ключей ТМ ****");
+                int i = 0;
+                checked
+                {
+                    int limit = PrjConstants.configDateDevice.sectionKey.Length - 1;
+                    pos = i;
+                    while (pos <= limit)
+                    {
+                        sw.Write("TM" + pos.ToString() + "=0x" + PrjConstants.configDateDevice.sectionKey[pos].keyID);
+                        if (Conversions.ToDouble(PrjConstants.configDateDevice.sectionKey[pos].tailOfKey) < 10)
+                        {
+                            sw.Write("0");
+                        }
+                        sw.Write(PrjConstants.configDateDevice.sectionKey[pos].tailOfKey);
+                        // keyLock is appended directly after the tail with no separator.
+                        sw.Write(PrjConstants.configDateDevice.sectionKey[pos].keyLock);
+                        sw.WriteLine();
+                        pos = pos + 1;
+                    }
+                    // запись данных секции имен зон *******************************************
+                    sw.WriteLine("**** Конфигурация имен зон ****");
+                    int j = 0;
+                    int limit2 = PrjConstants.configDateDevice.sectionConfNameZone.Length - 1;
+                    pos = j;
+                    while (pos <= limit2)
+                    {
+                        // проверяем не пустые ли у нас строки хранят информацию о названии зон  
+                        if (Operators.CompareString(Strings.Trim(PrjConstants.configDateDevice.sectionConfNameZone[pos].textSms), "", false) != 0)
+                        {
+                            sw.Write("ZN" + (pos + 1).ToString() + "=" + PrjConstants.configDateDevice.sectionConfNameZone[pos].textSms);
+                            sw.WriteLine();
+                        }
+                        pos = pos + 1;
+                    }
+                    sw.Close();
+                    // для того чтобы файл не был открыт функцией VB , FSO SendCopy и не осуществил отправку копии содержимого в TFTP
+                    sw = new StreamWriter(SaveFileDialog1.InitialDirectory + "\\temp", false, Encoding.GetEncoding(1251));
+                    sw.WriteLine();
+                    sw.Close();
+                    My.MyProject.Computer.FileSystem.DeleteFile(SaveFileDialog1.InitialDirectory + "\\temp");
+
+                    return 0;
+                }
+            }
+            finally
+            {
+                sw.Close();
             }
 
         }

@@ -78,6 +78,14 @@ namespace MELBETEC.Tests
         }
 
         [Fact]
+        public void FailedExportLeavesLoadTxtClosed()
+        {
+            dataIO_DB.Execute("UPDATE sectionKey SET tailOfKey = '1A' WHERE codeDevice = 1 AND pos = 0");
+            Assert.Throws<InvalidCastException>(() => Export());
+            new FileStream(Path.Combine(dir, "panel", "CFG", "Load.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
+
+        [Fact]
         public void ExportOfAnX4WithoutThermoSensorsFormsPartAndLeavesOutULines()
         {
             dataIO_DB.Execute("UPDATE sectionPK SET SUBTYPE = 4 WHERE codeDevice = 1");
