@@ -18,10 +18,10 @@ namespace MELBETEC
         {
             string pathToDeviceVSPKGSM = Conversions.ToString(PrjConstants.getPathToDeviceVSPKGSM());
             StreamWriter sw;
-            string messg2;
+            string pathToFile;
             int retp;
             int pos;
-            double rsn;
+            int numField;
 
             if (Operators.CompareString(pathToDeviceVSPKGSM, "", false) != 0)
             {
@@ -45,7 +45,7 @@ namespace MELBETEC
             SaveFileDialog1.FileName = nameFile;
             SaveFileDialog1.Filter = "txt-файлы (*.txt)|*.txt|Все файлы (*.*)|*.*";
             SaveFileDialog1.FilterIndex = 2;
-            messg2 = SaveFileDialog1.InitialDirectory + SaveFileDialog1.FileName;
+            pathToFile = SaveFileDialog1.InitialDirectory + SaveFileDialog1.FileName;
             // Device types 7 to 9 write straight into the panel's CFG directory, so the directory
             // must exist there; other types go through the save dialog.
             if (numOrderTypeDevice >= 7 & numOrderTypeDevice <= 9)
@@ -57,20 +57,20 @@ namespace MELBETEC
                 }
                 // Both branches create the file, which truncates an existing one to zero length
                 // and then closes the handle at once, so the StreamWriter can open it later.
-                if (!File.Exists(messg2))
+                if (!File.Exists(pathToFile))
                 {
-                    File.Create(messg2).Dispose();
+                    File.Create(pathToFile).Dispose();
                 }
 
                 else
                 {
-                    File.Create(messg2).Dispose();
+                    File.Create(pathToFile).Dispose();
                 }
 
             }
-            else if (!File.Exists(messg2))
+            else if (!File.Exists(pathToFile))
             {
-                File.Create(messg2).Dispose();
+                File.Create(pathToFile).Dispose();
             }
             if (numOrderTypeDevice >= 7 & numOrderTypeDevice <= 9)
             {
@@ -143,15 +143,13 @@ namespace MELBETEC
                     if (Operators.CompareString(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 0], "*", false) != 0)
                     {
                         sw.Write(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 0] + ",");
-                        rsn = 1.0;
-                        // rsn is a double counter stepped by 1.0, so Math.Round gives exact indices
-                        // 1..8.
+                        numField = 1;
                         do
                         {
-                            sw.Write(rsn.ToString() + PrjConstants.configDateDevice.sectionGSM.TEL[pos, (int)Math.Round(rsn)] + ",");
-                            rsn = rsn + 1.0;
+                            sw.Write(numField.ToString() + PrjConstants.configDateDevice.sectionGSM.TEL[pos, numField] + ",");
+                            numField = numField + 1;
                         }
-                        while (rsn <= 8.0);
+                        while (numField <= 8);
                         sw.Write(PrjConstants.configDateDevice.sectionGSM.TEL[pos, 9]);
                     }
                     else
@@ -164,22 +162,22 @@ namespace MELBETEC
                 while (pos <= 9);
                 sw.WriteLine("PULT_POVTOR=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.PULT_POVTOR));
 
-                bool[] arrTypeSensTMP;
+                bool[] arrEnabledThermoSensor;
                 // SUBTYPE above 100 marks a device with thermo sensors and zone texts Z0..Z9; those
                 // lines are written only for such devices.
                 if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
                 {
                     // This array is replaced by ReadEnabledThermoSensor on the next line; indices 0..3
                     // are read below, so that call must return at least four elements.
-                    arrTypeSensTMP = new bool[]{
+                    arrEnabledThermoSensor = new bool[]{
                         false,
                         false,
                         false,
                         false
                     };
-                    arrTypeSensTMP = this.ReadEnabledThermoSensor(checked((int)codeDevice));
+                    arrEnabledThermoSensor = this.ReadEnabledThermoSensor(checked((int)codeDevice));
                     pos = 0;
-                    if (arrTypeSensTMP[0])
+                    if (arrEnabledThermoSensor[0])
                     {
                         sw.Write("U1=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u1.thermMin));
                         sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u1.thermMax));
@@ -188,7 +186,7 @@ namespace MELBETEC
                     {
                         sw.WriteLine("U1=");
                     }
-                    if (arrTypeSensTMP[1])
+                    if (arrEnabledThermoSensor[1])
                     {
                         sw.Write("U2=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u2.thermMin));
                         sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u2.thermMax));
@@ -197,7 +195,7 @@ namespace MELBETEC
                     {
                         sw.WriteLine("U2=");
                     }
-                    if (arrTypeSensTMP[2])
+                    if (arrEnabledThermoSensor[2])
                     {
                         sw.Write("U3=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u3.thermMin));
                         sw.WriteLine("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u3.thermMax));
@@ -206,7 +204,7 @@ namespace MELBETEC
                     {
                         sw.WriteLine("U3=");
                     }
-                    if (arrTypeSensTMP[3])
+                    if (arrEnabledThermoSensor[3])
                     {
                         sw.Write("U4=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u4.numSens));
                         sw.Write("," + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u4.thermoStabil));
@@ -465,7 +463,7 @@ namespace MELBETEC
         }
 
 
-        private void SetDefColotAllTaktik()
+        private void SetDefColorAllTaktik()
         {
             checked
             {
@@ -482,7 +480,7 @@ namespace MELBETEC
 
         private void bodySelectConf()
         {
-            int oi;
+            int codeTypeDevice;
             // This local hides the field of the same name; ConvTypeDeviceTextToDig fills the local
             // only, and the field used by WriteConfigDToFile does not change.
             int numOrderTypeDevice = 0;
@@ -495,7 +493,7 @@ namespace MELBETEC
                 if (nameTypeDevice == null)
                 {
                     nameTypeDevice = "";
-                    oi = 10;
+                    codeTypeDevice = 10;
                     int retBut = (int)Interaction.MsgBox(" Внимание! Тип прибора не удалось определить. Выйти из программы?", MsgBoxStyle.YesNo);
                     if (retBut == 6)
                     {
@@ -505,7 +503,7 @@ namespace MELBETEC
                 }
                 else
                 {
-                    oi = checked((int)dataIO_DB.ConvTypeDeviceTextToDig(nameTypeDevice, ref numOrderTypeDevice));
+                    codeTypeDevice = checked((int)dataIO_DB.ConvTypeDeviceTextToDig(nameTypeDevice, ref numOrderTypeDevice));
                     // Every tactic is enabled first, and then each device code turns off the ones
                     // it does not support, so the order matters.
                     this.НадежнаяОхранаToolStripMenuItem.Enabled = true;
@@ -527,7 +525,7 @@ namespace MELBETEC
                     int retBut;
                     // Codes 2, 4 and 8 and the same codes plus 100 share a branch; 203, 206 and
                     // 209 have their own.
-                    switch (oi)
+                    switch (codeTypeDevice)
                     {
                         case 203:   // Home - 2  ВСПКР1
 

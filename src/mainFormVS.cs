@@ -68,7 +68,7 @@ namespace MELBETEC
         // A chosen tactic is marked; all the others go back to the default colour.
         private void Taktik_Click(object sender, EventArgs e)
         {
-            SetDefColotAllTaktik();
+            SetDefColorAllTaktik();
             ((ToolStripItem)sender).BackColor = Color.Gold;
         }
 
