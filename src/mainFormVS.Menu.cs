@@ -16,10 +16,10 @@ namespace MELBETEC
         //---------------------------------------------------------------
         private int WriteConfigDToFile(uint[] ArrCodeZone, uint codeDevice, string nameFile)
         {
-            string pathToDeviceVSPKGSM = Conversions.ToString(PrjConstants.getPathToDeviceVSPKGSM());
+            string pathToDeviceVSPKGSM = PrjConstants.getPathToDeviceVSPKGSM();
             StreamWriter sw;
             string pathToFile;
-            int retp;
+            MsgBoxResult retp;
             int pos;
             int numField;
 
@@ -31,10 +31,9 @@ namespace MELBETEC
             {
                 checked
                 {
-                    retp = (int)Interaction.MsgBox(" Не обнаружено подключение прибора MIRAVIO – GSM 03,06,09 ВМ ! Продолжить?", MsgBoxStyle.YesNo, "");
-                    // MsgBox returns 7 for No; 111 is the "cancelled" code that callers treat as
-                    // anything other than success (0).
-                    if (retp == 7)
+                    retp = Interaction.MsgBox(" Не обнаружено подключение прибора MIRAVIO – GSM 03,06,09 ВМ ! Продолжить?", MsgBoxStyle.YesNo, "");
+                    // 111 is the "cancelled" code that callers treat as anything other than success (0).
+                    if (retp == MsgBoxResult.No)
                     {
                         return 111;
                     }
@@ -79,13 +78,13 @@ namespace MELBETEC
                 SaveFileDialog1.FileName = SaveFileDialog1.InitialDirectory + SaveFileDialog1.FileName;
                 if (Operators.CompareString(pathToDeviceVSPKGSM, "", false) == 0)
                 {
-                    if((int)SaveFileDialog1.ShowDialog() != (int)DialogResult.OK)
+                    if(SaveFileDialog1.ShowDialog() != DialogResult.OK)
                     {
                         return 111;
                     }
                 }
             }
-            else if ((int)SaveFileDialog1.ShowDialog() != (int)DialogResult.OK)
+            else if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
             {
                 return 111;
             }
@@ -114,7 +113,7 @@ namespace MELBETEC
                 sw.WriteLine("* HVER=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.hver));
                 sw.WriteLine("* HREV=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.hrev));
                 sw.WriteLine("* MOD_ID=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.headGSM.mod_id));
-                sw.WriteLine("PROG_ID=" + Conversions.ToString((uint)PrjConstants.configDateDevice.sectionGSM.PROG_ID));
+                sw.WriteLine("PROG_ID=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.PROG_ID));
                 sw.Write("PRIBOR=");
                 // PRIBOR is written with at least two digits: 5 becomes "05", 12 stays "12".
                 if (PrjConstants.configDateDevice.sectionGSM.PRIBOR < 10)
@@ -123,7 +122,7 @@ namespace MELBETEC
                 }
                 else
                 {
-                    sw.WriteLine((int)PrjConstants.configDateDevice.sectionGSM.PRIBOR);
+                    sw.WriteLine(PrjConstants.configDateDevice.sectionGSM.PRIBOR);
                 }
 
                 sw.WriteLine("PAROL=" + new string(PrjConstants.configDateDevice.sectionGSM.PAROL));
@@ -385,8 +384,8 @@ namespace MELBETEC
             uint[] ArrCodeZone;
             uint codeDevice = 0;
 
-            ArrCodeZone = new uint[9];
-            codeDevice = (uint)Conversions.ToUInteger(tableAllDevices.SelectedRows[0].Cells[0].Value);
+            ArrCodeZone = new uint[countZones];
+            codeDevice = Conversions.ToUInteger(tableAllDevices.SelectedRows[0].Cells[0].Value);
             CreateStructConfigDateDevice(ref PrjConstants.configDateDevice);
 
             // The read functions return -1 (all bits set) on success, so ~result is 0 only then;
@@ -421,7 +420,7 @@ namespace MELBETEC
                 {
                     Interaction.MsgBox("           Конфигурация  прибора  успешно  выгружена в файл! ", MsgBoxStyle.OkOnly);
                 }
-                else if (Operators.ConditionalCompareObjectEqual(PrjConstants.getPathToDeviceVSPKGSM(), "", false))
+                else if (Operators.CompareString(PrjConstants.getPathToDeviceVSPKGSM(), "", false) == 0)
                 {
                     Interaction.MsgBox("           Конфигурация  прибора  успешно  выгружена в файл! ", MsgBoxStyle.Information, "");
                     return false;
@@ -447,7 +446,7 @@ namespace MELBETEC
             int curSizeDB = 0;
             this.Cursor = Cursors.WaitCursor;
             curSizeDB = checked((int)FileSystem.FileLen(pathToDBS));
-            if (Operators.ConditionalCompareObjectGreater(curSizeDB, limSizeDB, false))
+            if (curSizeDB > limSizeDB)
             {
                 compressionDB();
             }
@@ -488,14 +487,14 @@ namespace MELBETEC
             if (tableAllDevices.CurrentRow != null)
             {
                 string nameTypeDevice = Conversions.ToString(tableAllDevices[2, tableAllDevices.CurrentRow.Index].Value);
-                // Conversions.ToString returns null for a null or DBNull cell; answering No (any
-                // reply other than 6, Yes) leaves the menus as they were.
+                // Conversions.ToString returns null for a null or DBNull cell; any reply other than
+                // Yes leaves the menus as they were.
                 if (nameTypeDevice == null)
                 {
                     nameTypeDevice = "";
                     codeTypeDevice = 10;
-                    int retBut = (int)Interaction.MsgBox(" Внимание! Тип прибора не удалось определить. Выйти из программы?", MsgBoxStyle.YesNo);
-                    if (retBut == 6)
+                    MsgBoxResult retBut = Interaction.MsgBox(" Внимание! Тип прибора не удалось определить. Выйти из программы?", MsgBoxStyle.YesNo);
+                    if (retBut == MsgBoxResult.Yes)
                     {
                         ProjectData.EndApp();
                         return;
@@ -503,7 +502,7 @@ namespace MELBETEC
                 }
                 else
                 {
-                    codeTypeDevice = checked((int)dataIO_DB.ConvTypeDeviceTextToDig(nameTypeDevice, ref numOrderTypeDevice));
+                    codeTypeDevice = dataIO_DB.ConvTypeDeviceTextToDig(nameTypeDevice, ref numOrderTypeDevice);
                     // Every tactic is enabled first, and then each device code turns off the ones
                     // it does not support, so the order matters.
                     this.НадежнаяОхранаToolStripMenuItem.Enabled = true;
@@ -522,7 +521,7 @@ namespace MELBETEC
                     this.iconForHomeOffice2NotMinZone.Enabled = true;
                     this.iconForHomeOffice3.Enabled = true;
 
-                    int retBut;
+                    MsgBoxResult retBut;
                     // Codes 2, 4 and 8 and the same codes plus 100 share a branch; 203, 206 and
                     // 209 have their own.
                     switch (codeTypeDevice)
@@ -582,8 +581,8 @@ namespace MELBETEC
                         // For an unknown code, answering No keeps the app open with most tactics
                         // turned off; ДляДомаИОфисаВариант3 and the toolbar icons stay enabled.
                         default:
-                            retBut = (int)Interaction.MsgBox(" Внимание! Тип прибора не удалось определить. Выйти из программы?", MsgBoxStyle.YesNo);
-                            if (retBut == 6)
+                            retBut = Interaction.MsgBox(" Внимание! Тип прибора не удалось определить. Выйти из программы?", MsgBoxStyle.YesNo);
+                            if (retBut == MsgBoxResult.Yes)
                             {
                                 ProjectData.EndApp();
                             }
