@@ -29,16 +29,13 @@ namespace MELBETEC
             }
             else
             {
-                checked
+                retp = Interaction.MsgBox(" Не обнаружено подключение прибора MIRAVIO – GSM 03,06,09 ВМ ! Продолжить?", MsgBoxStyle.YesNo, "");
+                // 111 is the "cancelled" code that callers treat as anything other than success (0).
+                if (retp == MsgBoxResult.No)
                 {
-                    retp = Interaction.MsgBox(" Не обнаружено подключение прибора MIRAVIO – GSM 03,06,09 ВМ ! Продолжить?", MsgBoxStyle.YesNo, "");
-                    // 111 is the "cancelled" code that callers treat as anything other than success (0).
-                    if (retp == MsgBoxResult.No)
-                    {
-                        return 111;
-                    }
-                    SaveFileDialog1.InitialDirectory = pathToHelpS;
+                    return 111;
                 }
+                SaveFileDialog1.InitialDirectory = pathToHelpS;
 
             }
             SaveFileDialog1.FileName = nameFile;
@@ -88,7 +85,6 @@ namespace MELBETEC
             {
                 return 111;
             }
-            pos = 0;
             // InStr is 1-based and returns 0 when ".txt" is absent; the comparison ignores case,
             // so "LOAD.TXT" gets no second extension.
             pos = Strings.InStr(SaveFileDialog1.FileName, ".txt", CompareMethod.Text);
@@ -166,16 +162,7 @@ namespace MELBETEC
                 // lines are written only for such devices.
                 if (PrjConstants.configDateDevice.sectionPK.headPK.SUBTYPE > 100)
                 {
-                    // This array is replaced by ReadEnabledThermoSensor on the next line; indices 0..3
-                    // are read below, so that call must return at least four elements.
-                    arrEnabledThermoSensor = new bool[]{
-                        false,
-                        false,
-                        false,
-                        false
-                    };
                     arrEnabledThermoSensor = this.ReadEnabledThermoSensor(checked((int)codeDevice));
-                    pos = 0;
                     if (arrEnabledThermoSensor[0])
                     {
                         sw.Write("U1=" + Conversions.ToString(PrjConstants.configDateDevice.sectionGSM.u1.thermMin));
@@ -280,7 +267,7 @@ namespace MELBETEC
 
                 }
                 while (pos <= 7);
-                sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.MODE[8]) + "");
+                sw.Write("0x" + Conversion.Hex(PrjConstants.configDateDevice.sectionPK.MODE[8]));
                 sw.WriteLine("");
 
                 // PART covers four values, 0..3, written in hex with a "0x" prefix.
@@ -325,11 +312,10 @@ namespace MELBETEC
 
                 // запись данных секции Key*******************************************
                 sw.WriteLine("**** Конфигурация ключей ТМ ****");
-                int i = 0;
                 checked
                 {
                     int limit = PrjConstants.configDateDevice.sectionKey.Length - 1;
-                    pos = i;
+                    pos = 0;
                     while (pos <= limit)
                     {
                         sw.Write("TM" + pos.ToString() + "=0x" + PrjConstants.configDateDevice.sectionKey[pos].keyID);
@@ -345,9 +331,8 @@ namespace MELBETEC
                     }
                     // запись данных секции имен зон *******************************************
                     sw.WriteLine("**** Конфигурация имен зон ****");
-                    int j = 0;
                     int limit2 = PrjConstants.configDateDevice.sectionConfNameZone.Length - 1;
-                    pos = j;
+                    pos = 0;
                     while (pos <= limit2)
                     {
                         // проверяем не пустые ли у нас строки хранят информацию о названии зон  
@@ -442,7 +427,6 @@ namespace MELBETEC
         /// </summary>
         private bool checkLimSizeDB()
         {
-            bool result = default;
             int curSizeDB = 0;
             this.Cursor = Cursors.WaitCursor;
             curSizeDB = checked((int)FileSystem.FileLen(pathToDBS));
@@ -451,7 +435,7 @@ namespace MELBETEC
                 compressionDB();
             }
             this.Cursor = Cursors.Default;
-            return result;
+            return false;
         }
 
         private void ВыходToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -464,17 +448,14 @@ namespace MELBETEC
 
         private void SetDefColorAllTaktik()
         {
-            checked
-            {
-                this.НадежнаяОхранаToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-                this.ОхранаОтПожараToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-                this.ДляДомаИОфисаВариант1ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-                this.ДляДомаИОфисаВариант2ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-                this.ДляДомаИОфисаВариант3ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-                this.МинимальнаяВСПК2ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-                this.НадежнаяОхранаToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-                this.ДачаВСПК4ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
-            }
+            this.НадежнаяОхранаToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
+            this.ОхранаОтПожараToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
+            this.ДляДомаИОфисаВариант1ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
+            this.ДляДомаИОфисаВариант2ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
+            this.ДляДомаИОфисаВариант3ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
+            this.МинимальнаяВСПК2ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
+            this.НадежнаяОхранаToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
+            this.ДачаВСПК4ToolStripMenuItem.BackColor = System.Drawing.Color.MediumSeaGreen;
         }
 
         private void bodySelectConf()
